@@ -1,10 +1,13 @@
 using System;
 using System.Collections;
 using System.ComponentModel;
+using System.Globalization;
+using System.IO;
 using System.Management;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using System.Security.Cryptography;
 using System.Text;
 
 namespace Launcher
@@ -331,12 +334,38 @@ namespace Launcher
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override License GetLicense(LicenseContext context, Type type, object instance, bool allowExceptions)
 		{
-			return null;
+			string path = Path.Combine(LicenseFolder, LicenseFileName);
+			ProtectionProvider.LicenseInfo license = new ProtectionProvider.LicenseInfo();
+			IDMKKFPHFONMHEOCJDHOGNANOCPBEACCHLBG.MIKCGMKIJIDHFNEMLMFNAPELLCPPBKOEOFOJ state = IDMKKFPHFONMHEOCJDHOGNANOCPBEACCHLBG.MIKCGMKIJIDHFNEMLMFNAPELLCPPBKOEOFOJ.Valid;
+			if (!VerifyLicense(ReadFileBytes(path), CipherKey, CipherIV, license, null, ref state))
+			{
+				if (!allowExceptions)
+				{
+					return null;
+				}
+				switch (state)
+				{
+					case IDMKKFPHFONMHEOCJDHOGNANOCPBEACCHLBG.MIKCGMKIJIDHFNEMLMFNAPELLCPPBKOEOFOJ.NoFile:
+						throw new LicenseException(type, instance, "No licence file: " + path);
+					case IDMKKFPHFONMHEOCJDHOGNANOCPBEACCHLBG.MIKCGMKIJIDHFNEMLMFNAPELLCPPBKOEOFOJ.Unreadable:
+						throw new LicenseException(type, instance, "The file can't be read as a licence: " + path);
+					default:
+						throw new LicenseException(type, instance, "The licence signature doesn't verify: " + path);
+				}
+			}
+			return CreateLicense(context: context, type: type, instance: instance, allowExceptions: allowExceptions, checkHardware: license.GetText("HardwareId") != null, checkDate: true, checkRuns: false, owner: license.GetText("Owner"), company: license.GetText("Company"), data: LicenseData, isTrial: false, isActivated: Activated, showMessages: false);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void Initialize()
 		{
+			if (Initialized)
+			{
+				return;
+			}
+			LicenseFolder = AppDomain.CurrentDomain.BaseDirectory;
+			LicenseFileName = "Launcher.license";
+			Initialized = true;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -464,6 +493,43 @@ namespace Launcher
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static bool VerifyLicense(byte[] data, byte[] key, byte[] iv, ProtectionProvider.LicenseInfo license, ProtectionProvider.LicenseInfo previous, ref IDMKKFPHFONMHEOCJDHOGNANOCPBEACCHLBG.MIKCGMKIJIDHFNEMLMFNAPELLCPPBKOEOFOJ state)
 		{
+			if (data == null)
+			{
+				state = IDMKKFPHFONMHEOCJDHOGNANOCPBEACCHLBG.MIKCGMKIJIDHFNEMLMFNAPELLCPPBKOEOFOJ.NoFile;
+				return false;
+			}
+			byte[] plain;
+			try
+			{
+				using (Aes aes = Aes.Create())
+				{
+					aes.KeySize = 256;
+					aes.BlockSize = 128;
+					aes.Mode = CipherMode.CBC;
+					aes.Padding = PaddingMode.PKCS7;
+					using (ICryptoTransform decryptor = aes.CreateDecryptor(key, iv))
+					{
+						plain = decryptor.TransformFinalBlock(data, 0, data.Length);
+					}
+				}
+			}
+			catch (Exception ex) when (ex is CryptographicException || ex is ArgumentException)
+			{
+				// Mono reports input that isn't whole blocks with an ArgumentException.
+				plain = null;
+			}
+			if (plain == null || !license.Load(plain))
+			{
+				state = IDMKKFPHFONMHEOCJDHOGNANOCPBEACCHLBG.MIKCGMKIJIDHFNEMLMFNAPELLCPPBKOEOFOJ.Unreadable;
+				return false;
+			}
+			if (!ProtectionProvider.LicenseInfo.IsValidSignature(plain))
+			{
+				state = IDMKKFPHFONMHEOCJDHOGNANOCPBEACCHLBG.MIKCGMKIJIDHFNEMLMFNAPELLCPPBKOEOFOJ.BadSignature;
+				return false;
+			}
+			LicenseLoaded = true;
+			state = IDMKKFPHFONMHEOCJDHOGNANOCPBEACCHLBG.MIKCGMKIJIDHFNEMLMFNAPELLCPPBKOEOFOJ.Valid;
 			return true;
 		}
 
@@ -486,11 +552,25 @@ namespace Launcher
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void Validate(bool silent)
 		{
+			try
+			{
+				new ProtectionProvider.LicensedComponent();
+			}
+			catch (LicenseException ex)
+			{
+				LastError = ex.Message;
+				if (!silent)
+				{
+					ShowError(ex.Message);
+				}
+				ExitApplication();
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static void ExitApplication()
 		{
+			Environment.Exit(1);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -540,7 +620,31 @@ namespace Launcher
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal License CreateLicense(LicenseContext context, Type type, object instance, bool allowExceptions, bool checkHardware, bool checkDate, bool checkRuns, string owner, string company, byte[] data, bool isTrial, bool isActivated, bool showMessages)
 		{
-			return null;
+			ProtectionProvider.LicenseInfo license = new ProtectionProvider.LicenseInfo();
+			string error = null;
+			if (data == null || !license.LoadData(data))
+			{
+				error = "The licence data can't be read";
+			}
+			else if (checkDate && license.ExpirationDate < DateTime.Today)
+			{
+				error = "The licence expired on " + license.ExpirationDate.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+			}
+			else if (checkHardware && license.GetText("HardwareId") != GetHardwareId())
+			{
+				error = "The licence is for another machine";
+			}
+			if (error != null)
+			{
+				if (!allowExceptions)
+				{
+					return null;
+				}
+				throw new LicenseException(type, instance, error);
+			}
+			LicenseOwner = owner;
+			LicenseCompany = company;
+			return new ProtectionProvider.ProtectionLicense(instance, Convert.ToBase64String(data));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -557,6 +661,7 @@ namespace Launcher
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void ShowError(string message)
 		{
+			Console.Error.WriteLine(message);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -580,13 +685,13 @@ namespace Launcher
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static string GetCpuId()
 		{
-			return null;
+			return QueryValue("Win32_Processor", "ProcessorId");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static string GetBoardId()
 		{
-			return null;
+			return QueryValue("Win32_BaseBoard", "SerialNumber");
 		}
 
 		/// <summary>
@@ -619,7 +724,10 @@ namespace Launcher
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static string FormatHardwareId(string hardwareId)
 		{
-			return null;
+			using (MD5 md5 = MD5.Create())
+			{
+				return BitConverter.ToString(md5.ComputeHash(Encoding.UTF8.GetBytes(hardwareId)));
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -643,7 +751,7 @@ namespace Launcher
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static string Combine(string first, string second)
 		{
-			return null;
+			return first + "|" + second;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -655,13 +763,13 @@ namespace Launcher
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static bool VerifySignature(ProtectionProvider.RsaKey key, byte[] data, byte[] signature)
 		{
-			return true;
+			return key != null && key.VerifyData(data, signature);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static byte[] ReadFileBytes(string path)
 		{
-			return null;
+			return File.Exists(path) ? File.ReadAllBytes(path) : null;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -712,13 +820,27 @@ namespace Launcher
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static string QueryValue(string className, string propertyName)
 		{
-			return null;
+			using (ManagementObjectCollection objects = Query("SELECT " + propertyName + " FROM " + className))
+			{
+				return GetProperty(objects, propertyName);
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static string GetProperty(ManagementObjectCollection objects, string propertyName)
 		{
-			return null;
+			string value = string.Empty;
+			foreach (ManagementBaseObject item in objects)
+			{
+				using (item)
+				{
+					if (value.Length == 0 && item[propertyName] != null)
+					{
+						value = item[propertyName].ToString().Trim();
+					}
+				}
+			}
+			return value;
 		}
 
 		/// <summary>
@@ -728,7 +850,10 @@ namespace Launcher
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static ManagementObjectCollection Query(string query)
 		{
-			return null;
+			using (ManagementObjectSearcher searcher = new ManagementObjectSearcher(query))
+			{
+				return searcher.Get();
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -764,7 +889,14 @@ namespace Launcher
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static string GetHardwareId()
 		{
-			return null;
+			if (!HardwareChecked)
+			{
+				CpuId = GetCpuId();
+				BoardId = GetBoardId();
+				HardwareId = FormatHardwareId(Combine(CpuId, BoardId));
+				HardwareChecked = true;
+			}
+			return HardwareId;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -1,0 +1,9 @@
+namespace Infrastructure
+{
+    public class AccountId : IAccountId
+    {
+        public long AccountNumber { get; set; }
+
+        public int AccountHwnd { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Infrastructure
+{
+    public interface IAccountId
+    {
+        long AccountNumber { get; }
+
+        int AccountHwnd { get; }
+    }
+}
