@@ -20,7 +20,6 @@ namespace ZeroMQ
     [Flags]
     public enum ZSocketFlags
     {
-        None = 0,
         DontWait = 1
     }
 
