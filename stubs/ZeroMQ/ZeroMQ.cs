@@ -103,8 +103,7 @@ namespace ZeroMQ
 
         public ZFrame ReceiveFrame(ZSocketFlags flags, out ZError error)
         {
-            var timeout = flags.HasFlag(ZSocketFlags.DontWait) ? TimeSpan.Zero : SendReceiveConstants.InfiniteTimeout;
-            if (_socket.TryReceiveFrameBytes(timeout, out byte[] data))
+            if (_socket.TryReceiveFrameBytes(Timeout(flags), out byte[] data))
             {
                 error = null;
                 return new ZFrame(data);
@@ -115,14 +114,18 @@ namespace ZeroMQ
 
         public bool Send(ZFrame frame, ZSocketFlags flags, out ZError error)
         {
-            var timeout = flags.HasFlag(ZSocketFlags.DontWait) ? TimeSpan.Zero : SendReceiveConstants.InfiniteTimeout;
-            if (_socket.TrySendFrame(timeout, frame.Data))
+            if (_socket.TrySendFrame(Timeout(flags), frame.Data))
             {
                 error = null;
                 return true;
             }
             error = ZError.Again();
             return false;
+        }
+
+        private static TimeSpan Timeout(ZSocketFlags flags)
+        {
+            return flags.HasFlag(ZSocketFlags.DontWait) ? TimeSpan.Zero : SendReceiveConstants.InfiniteTimeout;
         }
 
         public void Close()
