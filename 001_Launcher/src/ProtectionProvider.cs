@@ -834,9 +834,10 @@ namespace Launcher
 			{
 				using (item)
 				{
-					if (value.Length == 0 && item[propertyName] != null)
+					object property = item[propertyName];
+					if (value.Length == 0 && property != null)
 					{
-						value = item[propertyName].ToString().Trim();
+						value = property.ToString().Trim();
 					}
 				}
 			}
