@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Linq;
 using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using Infrastructure;
 using mtIO;
 using NetMQ;
@@ -50,6 +51,32 @@ namespace Tests
                 Thread.Sleep(20);
             }
             Assert.Equal("reply: pong", buffer.ToString());
+        }
+
+        [Fact]
+        public async Task ChartsSendingAndReceivingAtOnceLoseNoMessage()
+        {
+            MetatraderZmqClient.Init(1, 2, endpoint);
+            var sent = 0;
+            var charts = Enumerable.Range(0, 8).Select(_ => Task.Run(() =>
+            {
+                for (var i = 0; i < 5000; i++)
+                {
+                    if (MetatraderZmqClient.Send("tick"))
+                    {
+                        Interlocked.Increment(ref sent);
+                    }
+                    MetatraderZmqClient.Receive(new StringBuilder());
+                }
+            })).ToArray();
+            var received = 0;
+            var message = new NetMQMessage();
+            while (router.TryReceiveMultipartMessage(TimeSpan.FromSeconds(2), ref message))
+            {
+                received++;
+            }
+            await Task.WhenAll(charts);
+            Assert.Equal(sent, received);
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text;
 using Infrastructure;
@@ -6,11 +7,13 @@ namespace mtIO
 {
     /// <summary>
     /// One client per process, shared by every call; each entry point checks for it first.
+    /// The host calls from a thread per chart, so the entry points run one at a time.
     /// </summary>
     public static class MetatraderZmqClient
     {
         private static ZmqClient zmqClient = null;
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static void Init(long accountNumber, int accountHwnd, [In, MarshalAs(UnmanagedType.LPWStr)]string connectionString)
         {
             // A repeated Init keeps the existing connection and ignores the new account and
@@ -22,6 +25,7 @@ namespace mtIO
             zmqClient = new ZmqClient(new AccountId { AccountNumber = accountNumber, AccountHwnd = accountHwnd }, connectionString);
         }
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static void Deinit()
         {
             if (zmqClient == null)
@@ -35,6 +39,7 @@ namespace mtIO
         /// <summary>
         /// Text is appended, not replaced, so the caller should pass an empty buffer.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static bool Receive([In, Out, MarshalAs(UnmanagedType.LPWStr)]StringBuilder str)
         {
             if (zmqClient == null)
@@ -53,6 +58,7 @@ namespace mtIO
             return false;
         }
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static bool Send([In, MarshalAs(UnmanagedType.LPWStr)]string payload)
         {
             if (zmqClient == null)
@@ -64,6 +70,7 @@ namespace mtIO
         }
 
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static bool IsConnected()
         {
             if (zmqClient == null)
@@ -77,6 +84,7 @@ namespace mtIO
         /// <summary>
         /// Fixed texts tell a missing client apart from a client with no recorded error.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         [return: MarshalAs(UnmanagedType.LPWStr)]
         public static string ClientLastError()
         {
