@@ -5,14 +5,14 @@ namespace Launcher
 	internal partial class ProtectionProvider
 	{
 		#region Nested Types
-		internal delegate void ALCOOOBPHOJEPCOAIPHLDFOBHNOOOLLNKJCK(object sender, ProtectionProvider.ActivateCompletedEventArgs e);
+		internal delegate void ActivateCompletedEventHandler(object sender, ProtectionProvider.ActivateCompletedEventArgs e);
 
 		internal partial class BigInteger
 		{
 			/// <summary>
 			/// The sign of a value, and the outcome of a comparison.
 			/// </summary>
-			public enum CPBGCMKCJIKKELFNBJABHFADIAPEEEDOLJCF
+			public enum Sign
 			{
 				Negative = -1,
 				Zero = 0,
@@ -26,7 +26,7 @@ namespace Launcher
 	/// The session server's contract, behind ServiceSessionMonitor's channel.
 	/// </summary>
 	[ServiceContract]
-	internal interface hKbV0NIkrxmjDtgaD7cJbeLP
+	internal interface ISessionService
 	{
 	}
 
