@@ -185,17 +185,17 @@ namespace Launcher
 		/// The return is the window's previous state (nonzero if it was disabled), not success.
 		/// </summary>
 		[DllImport("user32.dll", EntryPoint = "EnableWindow")]
-		internal static extern bool EnableWindow(nint p0, bool p1);
+		internal static extern bool EnableWindow(nint window, bool enable);
 
 		/// <summary>
-		/// A zero module handle means the running executable. p2 is the capacity of p1 in
+		/// A zero module handle means the running executable. size is the capacity of fileName in
 		/// characters, and the return is the count copied, or 0 on failure.
 		/// </summary>
 		[DllImport("kernel32.dll", EntryPoint = "GetModuleFileName", SetLastError = true)]
-		public static extern uint GetModuleFileName([In] nint p0, [Out] StringBuilder p1, [In][MarshalAs(UnmanagedType.U4)] int p2);
+		public static extern uint GetModuleFileName([In] nint module, [Out] StringBuilder fileName, [In][MarshalAs(UnmanagedType.U4)] int size);
 
 		[DllImport("kernel32.dll", EntryPoint = "TerminateProcess", CharSet = CharSet.Auto, SetLastError = true)]
-		internal static extern bool TerminateProcess(nint p0, int p1);
+		internal static extern bool TerminateProcess(nint process, int exitCode);
 
 		/// <summary>
 		/// Returns a pseudo-handle for this process, which needs no CloseHandle.
@@ -204,46 +204,46 @@ namespace Launcher
 		internal static extern nint GetCurrentProcess();
 
 		/// <summary>
-		/// Returns only the low 32 bits of the size, and with p1 zero the high part is lost.
+		/// Returns only the low 32 bits of the size, and with fileSizeHigh zero the high part is lost.
 		/// Failure returns 0xFFFFFFFF.
 		/// </summary>
 		[DllImport("kernel32", EntryPoint = "GetFileSize", SetLastError = true)]
-		private static extern uint GetFileSize(uint p0, nint p1);
+		private static extern uint GetFileSize(uint file, nint fileSizeHigh);
 
 		[DllImport("kernel32", EntryPoint = "ReadFile", SetLastError = true)]
-		private static extern uint ReadFile(uint p0, byte[] p1, uint p2, ref uint p3, nint p4);
+		private static extern uint ReadFile(uint file, byte[] buffer, uint bytesToRead, ref uint bytesRead, nint overlapped);
 
 		/// <summary>
 		/// Failure returns INVALID_HANDLE_VALUE, which as this uint is 4294967295, not 0, so a zero
 		/// test does not catch a failed open.
 		/// </summary>
 		[DllImport("kernel32", EntryPoint = "CreateFile", SetLastError = true)]
-		private static extern uint CreateFile(string p0, uint p1, uint p2, nint p3, uint p4, uint p5, nint p6);
+		private static extern uint CreateFile(string fileName, uint desiredAccess, uint shareMode, nint securityAttributes, uint creationDisposition, uint flagsAndAttributes, nint templateFile);
 
 		/// <summary>
 		/// A second binding of the same export that returns nint. It has no SetLastError, so
 		/// Marshal.GetLastWin32Error after it does not report this call's failure.
 		/// </summary>
 		[DllImport("kernel32.dll", EntryPoint = "CreateFile")]
-		private static extern nint CreateFileHandle(string p0, uint p1, int p2, nint p3, int p4, int p5, nint p6);
+		private static extern nint CreateFileHandle(string fileName, uint desiredAccess, int shareMode, nint securityAttributes, int creationDisposition, int flagsAndAttributes, nint templateFile);
 
 		[DllImport("kernel32.dll", EntryPoint = "WriteFile", SetLastError = true)]
-		private static extern bool WriteFile(uint p0, byte[] p1, uint p2, ref uint p3, nint p4);
+		private static extern bool WriteFile(uint file, byte[] buffer, uint bytesToWrite, ref uint bytesWritten, nint overlapped);
 
 		/// <summary>
 		/// Close each CreateFile handle exactly once, because a second close can hit an unrelated
 		/// handle that reused the value.
 		/// </summary>
 		[DllImport("kernel32.dll", EntryPoint = "CloseHandle", SetLastError = true)]
-		private static extern bool CloseHandle(uint p0);
+		private static extern bool CloseHandle(uint handle);
 
 		/// <summary>
 		/// If the buffer is too small, this returns ERROR_BUFFER_OVERFLOW (111) and writes the
-		/// needed size into p1. It is therefore called once to size the buffer and once to fill it.
+		/// needed size into bufferSize. It is therefore called once to size the buffer and once to fill it.
 		/// Adapters come back linked through AdapterInfo.Next.
 		/// </summary>
 		[DllImport("iphlpapi.dll", EntryPoint = "GetAdaptersInfo", CharSet = CharSet.Ansi)]
-		internal static extern int GetAdaptersInfo(nint p0, ref long p1);
+		internal static extern int GetAdaptersInfo(nint adapterInfo, ref long bufferSize);
 		#endregion
 
 		#region Static Constructor
