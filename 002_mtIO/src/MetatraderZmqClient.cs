@@ -66,7 +66,7 @@ namespace mtIO
                 return false;
             }
 
-            return zmqClient?.Send(payload) ?? false;
+            return zmqClient.Send(payload);
         }
 
 
@@ -78,7 +78,7 @@ namespace mtIO
                 return false;
             }
 
-            return zmqClient?.IsConnected ?? false;
+            return zmqClient.IsConnected;
         }
 
         /// <summary>
